@@ -73,7 +73,7 @@ namespace JalbeZa.StandIn {
                 u.History.Add(new Sms { Date = DateTime.Now, Phone = phone, Message = a("SmsMessage") });
                 Console.WriteLine("  SMS from {0} to {1}: {2}", u.Username, phone, a("SmsMessage"));
                 return Row(phone, "Sent");
-            }).ToList());
+            }));
             Table("getHistory", (u, a) => u.History.Select(s => Row(s.Date.ToString(Stamp, Invariant), s.Phone, s.Message)));
             Table("get_sms_short_history", (u, a) => u.History.GroupBy(s => s.Date.ToString("yyyy-MM-dd", Invariant)).Select(d => Row(d.Key, d.Count())));
 
