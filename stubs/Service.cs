@@ -26,7 +26,7 @@ namespace JalbeZa.StandIn {
             };
             operations["RegisterUser"] = a => {
                 if (a("NewPassword") != a("password")) return "Passwords do not match";
-                var reseller = accounts.FirstOrDefault(x => x.SecretKey != null && x.SecretKey == a("SecrectKey"));
+                var reseller = Resellers().FirstOrDefault(x => x.SecretKey == a("SecrectKey"));
                 if (reseller == null) return "Invalid secret key";
                 if (accounts.Any(x => x.Username == a("username"))) return "Username already exists";
                 Add(new Account { Username = a("username"), Password = a("password"), Company = a("company"), CompanyPhone = a("company_phone"),
@@ -39,7 +39,7 @@ namespace JalbeZa.StandIn {
                 u.Verifications[a("Type")] = a("verify");
                 return "Success";
             };
-            operations["ListOfResellerSecret"] = a => accounts.Where(x => x.SecretKey != null && x.SecretKey == a("secret_key"))
+            operations["ListOfResellerSecret"] = a => Resellers().Where(x => x.SecretKey == a("secret_key"))
                 .Select(x => Row(x.Id, x.Username, x.Company, x.CompanyPhone)).ToArray();
 
             Table("getUserid", (u, a) => new[] { Row(u.Id) });
@@ -97,7 +97,7 @@ namespace JalbeZa.StandIn {
             Table("ResellerEsewaSct", (u, a) => new[] { Row(u.TheReseller.Esewa, u.TheReseller.Sct) });
 
             Text("AddBankAccount", (u, a) => {
-                var owner = accounts.FirstOrDefault(x => x.Id.ToString(Invariant) == a("u_id") && (x == u || x.Reseller == u));
+                var owner = u.Id.ToString(Invariant) == a("u_id") ? u : Customer(u, a("u_id"));
                 if (owner == null) return "Invalid user id";
                 owner.BankAccounts.Add(new[] { a("bank_id"), a("AccountNo") });
                 return "Success";
@@ -127,8 +127,8 @@ namespace JalbeZa.StandIn {
                 .Select(r => Row(r.Date.ToString(Stamp, Invariant), r.From.Username, r.To.Username, r.Amount, r.Kind)));
             Table("ListOfReseller", (u, a) => {
                 decimal amount;
-                if (!decimal.TryParse(a("amount"), NumberStyles.Number, Invariant, out amount)) return new string[0][];
-                return accounts.Where(x => x.SecretKey != null && x.Balance >= amount).Select(x => Row(x.Id, x.Username, x.Company, x.Balance));
+                if (!TryAmount(a("amount"), out amount)) return new string[0][];
+                return Resellers().Where(x => x.Balance >= amount).Select(x => Row(x.Id, x.Username, x.Company, x.Balance));
             });
         }
 
@@ -161,6 +161,10 @@ namespace JalbeZa.StandIn {
             operations[op] = a => { var u = SignIn(a); if (u != null) f(u, a); return null; };
         }
 
+        IEnumerable<Account> Resellers() {
+            return accounts.Where(x => x.SecretKey != null);
+        }
+
         IEnumerable<Account> Customers(Account reseller) {
             return accounts.Where(x => x.Reseller == reseller);
         }
@@ -171,7 +175,7 @@ namespace JalbeZa.StandIn {
 
         string Transfer(Account from, Func<string, string> a, string kind) {
             decimal amount;
-            if (!decimal.TryParse(a("amount"), NumberStyles.Number, Invariant, out amount) || amount <= 0) return "Invalid amount";
+            if (!TryAmount(a("amount"), out amount) || amount <= 0) return "Invalid amount";
             var to = Customer(from, a("company_code"));
             if (to == null) return "Invalid customer";
             if (from.Balance < amount) return "Insufficient balance";
@@ -179,6 +183,10 @@ namespace JalbeZa.StandIn {
             if (kind == "Balance") to.Balance += amount; else to.Activation += amount;
             recharges.Add(new Recharge { Date = DateTime.Now, From = from, To = to, Amount = amount, Kind = kind });
             return "Success";
+        }
+
+        static bool TryAmount(string text, out decimal amount) {
+            return decimal.TryParse(text, NumberStyles.Number, Invariant, out amount);
         }
 
         static string[] PhoneRow(PhoneEntry p) {
