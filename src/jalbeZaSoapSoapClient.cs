@@ -1,9 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics;
-using System.ServiceModel;
-using System;
-using System.Xml.Serialization;
-using System.Threading.Tasks;
 
 namespace JalbeZa.Service1 {
     [DebuggerStepThrough()]
@@ -995,7 +991,7 @@ namespace JalbeZa.Service1 {
             inValue.Body.name = name;
             inValue.Body.phone = phone;
             inValue.Body.group = group;
-            deletePhoneNumberResponse retVal = ((jalbeZaSoapSoap)(this)).deletePhoneNumber(inValue);
+            ((jalbeZaSoapSoap)(this)).deletePhoneNumber(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1025,7 +1021,7 @@ namespace JalbeZa.Service1 {
             inValue.Body.username = username;
             inValue.Body.password = password;
             inValue.Body.id = id;
-            deletePhoneNumberNewResponse retVal = ((jalbeZaSoapSoap)(this)).deletePhoneNumberNew(inValue);
+            ((jalbeZaSoapSoap)(this)).deletePhoneNumberNew(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
