@@ -11,14 +11,14 @@ namespace JalbeZa.StandIn {
         public bool Active = true;
         public decimal Balance, Activation;
         public byte[] Logo = new byte[0];
-        public string SEmail = "", SPhone = "", Esewa = "", Sct = "";
+        public string SecondaryEmail = "", SecondaryPhone = "", Esewa = "", Sct = "";
         public Dictionary<string, string> Verifications = new Dictionary<string, string>();
         public List<string[]> BankAccounts = new List<string[]>();
         public List<PhoneEntry> PhoneBook = new List<PhoneEntry>();
         public int LastPhoneId;
         public List<Sms> History = new List<Sms>();
 
-        public Account TheReseller {
+        public Account ResellerOrSelf {
             get { return Reseller ?? this; }
         }
     }

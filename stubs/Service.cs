@@ -46,7 +46,7 @@ namespace JalbeZa.StandIn {
             Table("getAllUserInfo", (u, a) => new[] {
                 Row("Id", u.Id), Row("username", u.Username), Row("company", u.Company), Row("company_phone", u.CompanyPhone),
                 Row("contact_person", u.ContactPerson), Row("mobile", u.Mobile), Row("software", u.Software),
-                Row("reseller", u.TheReseller.Username), Row("active", u.Active), Row("balance", u.Balance), Row("activation", u.Activation)
+                Row("reseller", u.ResellerOrSelf.Username), Row("active", u.Active), Row("balance", u.Balance), Row("activation", u.Activation)
             }.Concat(u.Verifications.Select(v => Row(v.Key, v.Value))));
             Text("SetNewPassword", (u, a) => {
                 if (a("NewPassword") == "") return "New password is empty";
@@ -87,14 +87,14 @@ namespace JalbeZa.StandIn {
             });
             operations["GetLogo"] = a => { var u = SignIn(a); return u == null ? new byte[0] : u.Logo; };
             Text("SetSecondaryContact", (u, a) => {
-                u.SEmail = a("s_email"); u.SPhone = a("s_phone"); u.Esewa = a("esewa"); u.Sct = a("sct");
+                u.SecondaryEmail = a("s_email"); u.SecondaryPhone = a("s_phone"); u.Esewa = a("esewa"); u.Sct = a("sct");
                 return "Success";
             });
-            Table("GetSecondaryContact", (u, a) => new[] { Row(u.SEmail, u.SPhone, u.Esewa, u.Sct) });
-            Text("GetReseller", (u, a) => u.TheReseller.Username);
+            Table("GetSecondaryContact", (u, a) => new[] { Row(u.SecondaryEmail, u.SecondaryPhone, u.Esewa, u.Sct) });
+            Text("GetReseller", (u, a) => u.ResellerOrSelf.Username);
             Table("SetCustomerName", (u, a) => new[] { Row(u.Company, u.ContactPerson) });
-            Table("SetAdvertise", (u, a) => new[] { Row(u.TheReseller.Company, u.TheReseller.CompanyPhone, u.TheReseller.Mobile) });
-            Table("ResellerEsewaSct", (u, a) => new[] { Row(u.TheReseller.Esewa, u.TheReseller.Sct) });
+            Table("SetAdvertise", (u, a) => new[] { Row(u.ResellerOrSelf.Company, u.ResellerOrSelf.CompanyPhone, u.ResellerOrSelf.Mobile) });
+            Table("ResellerEsewaSct", (u, a) => new[] { Row(u.ResellerOrSelf.Esewa, u.ResellerOrSelf.Sct) });
 
             Text("AddBankAccount", (u, a) => {
                 var owner = u.Id.ToString(Invariant) == a("u_id") ? u : Customer(u, a("u_id"));
@@ -102,8 +102,8 @@ namespace JalbeZa.StandIn {
                 owner.BankAccounts.Add(new[] { a("bank_id"), a("AccountNo") });
                 return "Success";
             });
-            Table("BankListofReseller", (u, a) => u.TheReseller.BankAccounts.Select(b => b[0]).Distinct().Select(b => Row(b)));
-            Table("ResellerBankListOfCustomer", (u, a) => u.TheReseller.BankAccounts.Where(b => b[0] == a("bank_name")).Select(b => Row(b[0], b[1])));
+            Table("BankListofReseller", (u, a) => u.ResellerOrSelf.BankAccounts.Select(b => b[0]).Distinct().Select(b => Row(b)));
+            Table("ResellerBankListOfCustomer", (u, a) => u.ResellerOrSelf.BankAccounts.Where(b => b[0] == a("bank_name")).Select(b => Row(b[0], b[1])));
 
             Table("CustomerListofReseller", (u, a) => Customers(u).Select(c =>
                 Row(c.Id, c.Username, c.Company, c.Mobile, c.Active ? "Active" : "Inactive", c.Balance, c.Activation)));
